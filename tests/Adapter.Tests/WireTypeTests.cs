@@ -27,8 +27,10 @@ namespace Avalara.GarreNia.Adapter.Tests
             Assert.Equal(
                 new[] { "Address", "BoundaryLevel", "City", "Country", "Region", "TaxRegionId", "DistanceToBoundary" },
                 elements.Select(e => e.Name.LocalName));
-            Assert.Equal("0", elements.Single(e => e.Name.LocalName == "BoundaryLevel").Value);
+            Assert.Equal("Address", elements.Single(e => e.Name.LocalName == "BoundaryLevel").Value);
             AssertFieldsEqual(address, adapter.Deserialize<ProxyTaxAddress>(text));
+            Assert.Equal(ProxyBoundaryLevel.Zip5, adapter.Deserialize<ProxyTaxAddress>(
+                text.Replace(">Address</BoundaryLevel>", ">Zip5</BoundaryLevel>")).BoundaryLevel);
 
             var location = new ProxyAddressLocationType { AddressCode = "01", LocationTypeCode = ProxyLocationType.PointOfOrderOrigin };
             text = adapter.Serialize(location);

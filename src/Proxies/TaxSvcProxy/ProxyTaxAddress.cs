@@ -14,10 +14,10 @@ namespace Avalara.GarreNia.Adapter.Proxies.TaxSvcProxy
          public System.String Address;
          public System.String AddressCode;
          /// <summary>
-         /// Value types like this are always written, so an unset field goes out as 0 rather than
+         /// Value types like this are always written, so an unset field goes out as Address (0) rather than
          /// being omitted.
          /// </summary>
-         public System.Int32 BoundaryLevel;
+         public ProxyBoundaryLevel BoundaryLevel;
          public System.String City;
          public System.String Country;
          public System.String PostalCode;
