@@ -12,7 +12,7 @@ using Tax = Avalara.GarreNia.Adapter.TaxService;
 namespace Avalara.GarreNia.Adapter.Tests
 {
     /// <summary>
-    /// Jobs 1 to 3: the COM-visible enums of each service and their wire twins.
+    /// The COM-visible enums of each service and their wire twins.
     /// </summary>
     public class ComEnumTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Avalara.GarreNia.Adapter.Tests
 {
     /// <summary>
-    /// Jobs 4 to 6, and so job 7: the wire types written and read through XmlSerializerAdapter.
+    /// The wire types written and read through XmlSerializerAdapter.
     /// </summary>
     public class WireTypeTests
     {
